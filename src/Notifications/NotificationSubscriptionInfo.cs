@@ -1,0 +1,5 @@
+namespace Ralronia.Abp.Notifications;
+
+public class NotificationSubscriptionInfo
+{
+}
