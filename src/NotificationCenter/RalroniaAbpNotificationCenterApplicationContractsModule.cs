@@ -16,7 +16,4 @@ namespace Ralronia.Abp.NotificationCenter;
 )]
 public class RalroniaAbpNotificationCenterApplicationContractsModule : AbpModule
 {
-    public RalroniaAbpNotificationCenterApplicationContractsModule()
-    {
-    }
 }
